@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace FlexGridSutdy200211004
+{
+    /// <summary>
+    /// MainView.xaml の相互作用ロジック
+    /// </summary>
+    public partial class MainView : Window
+    {
+        private readonly MainViewModel vm;
+
+        public MainView(MainViewModel viewModel)
+        {
+            InitializeComponent();
+            vm = viewModel;
+            this.DataContext = vm;
+        }
+    }
+}
